@@ -82,6 +82,16 @@ namespace Simpler.BrireZa.Api3.FiqChallenge
 		public short PointsTeams { get; set; }
 		public short PointsAllEvents { get; set; }
 	}
+	public class FiqTeam
+	{
+		public FiqTeam()
+		{
+			this.Bowlers = new List<FiqBowler>();
+		}
+		public int Id { get; set; }
+		public string Name { get; set; }
+		public IEnumerable<FiqBowler> Bowlers { get; set; }
+	}
 	public class FiqTeamsEntry : FiqDoublesEntry
 	{
 		public int Bowler3Id { get; set; }

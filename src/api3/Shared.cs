@@ -1,5 +1,10 @@
 namespace Simpler.BrireZa.Api3.Shared
 {
+	public class Bowler
+	{
+		public int Id { get; set; }
+		public string Name { get; set; }
+	}
 	public class EventGameScore
 	{
 		public int Id { get; set; }
