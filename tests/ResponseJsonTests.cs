@@ -48,7 +48,7 @@ namespace Simpler.BrireZa.Api3.Tests
 			};
 			var fiqEvent = new FiqEvent
 			{
-				StandingCombined = new List<FiqCombinedStanding> { new FiqCombinedStanding { TeamId = 5, Rank = 1 } },
+				StandingCombined = new List<FiqCombinedStanding> { new FiqCombinedStanding { TeamId = team.Id, Rank = 1 } },
 				Teams = new List<FiqTeam> { team },
 			};
 			var json = Json(fiqEvent);
